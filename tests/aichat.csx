@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+Application.Idle += (s, e) => { foreach (var f in Application.OpenForms.OfType<AiCadAssistant.QrLoginForm>().ToList()) { f.Controls[0].Text = "code"; f.DialogResult = DialogResult.OK; } };
+var command = new MyAiPlugin.AiCommand();
+command.ShowAiChatPanel();
+var palette = Application.OpenForms[0];
+palette.Close();
+command.ShowAiChatPanel();
+var panel = palette.Controls[0];
+panel.Controls[1].Text = "Hi";
+((Button) panel.Controls[2]).PerformClick();
+var checks = new[] { MyAiPlugin.AiCommand.SavedInput == "code", palette.Visible, panel.Controls[0].Text == "Hi\r\nYou asked: Hi\r\n" };
+Console.WriteLine(checks.Count(c => c) + " passed, " + checks.Count(c => !c) + " failed");
