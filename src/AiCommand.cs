@@ -36,7 +36,7 @@ namespace MyAiPlugin
             if (string.IsNullOrEmpty(SavedInput))
             {
                 QrLoginForm form2 = new QrLoginForm();
-                if (Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog((Form) form2) == DialogResult.OK)
+                if (Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(form2) == DialogResult.OK)
                 {
                     SavedInput = form2.A();
                     AcadApp.DocumentManager.MdiActiveDocument.Editor.WriteMessage(StringTable.GetString0());
@@ -53,9 +53,9 @@ namespace MyAiPlugin
                 paletteSet = new PaletteSet(StringTable.GetString2(), new System.Guid(StringTable.GetString3()));
                 paletteSet.KeepFocus = true;
                 ChatPanel uC = new ChatPanel();
-                paletteSet.Add(StringTable.GetString4(), (Control) uC);
+                paletteSet.Add(StringTable.GetString4(), uC);
                 paletteSet.DockEnabled = DockSides.Left | DockSides.Top;
-                paletteSet.MinimumSize = new System.Drawing.Size(320, 500);
+                paletteSet.MinimumSize = new Size(320, 500);
             }
             // Runs on every call, so it reopens a palette the user has closed.
             paletteSet.Visible = true;
