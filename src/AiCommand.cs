@@ -35,10 +35,10 @@ namespace MyAiPlugin
         {
             if (string.IsNullOrEmpty(SavedInput))
             {
-                QrLoginForm form2 = new QrLoginForm();
-                if (Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(form2) == DialogResult.OK)
+                QrLoginForm loginForm = new QrLoginForm();
+                if (Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(loginForm) == DialogResult.OK)
                 {
-                    SavedInput = form2.A();
+                    SavedInput = loginForm.GetInput();
                     AcadApp.DocumentManager.MdiActiveDocument.Editor.WriteMessage(StringTable.GetString0());
                 }
                 else
@@ -52,8 +52,8 @@ namespace MyAiPlugin
             {
                 paletteSet = new PaletteSet(StringTable.GetString2(), new System.Guid(StringTable.GetString3()));
                 paletteSet.KeepFocus = true;
-                ChatPanel uC = new ChatPanel();
-                paletteSet.Add(StringTable.GetString4(), uC);
+                ChatPanel chatPanel = new ChatPanel();
+                paletteSet.Add(StringTable.GetString4(), chatPanel);
                 paletteSet.DockEnabled = DockSides.Left | DockSides.Top;
                 paletteSet.MinimumSize = new Size(320, 500);
             }

@@ -10,6 +10,6 @@ namespace AiCadAssistant
             Controls.Add(new Button { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom });
         }
 
-        public string A() => Controls[0].Text;
+        public string GetInput() => Controls[0].Text;
     }
 }
